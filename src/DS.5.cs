@@ -1,17 +1,12 @@
 using System;
 using System.Data;
 using System.IO;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 
 namespace dlayer {
     [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [System.Xml.Serialization.XmlRootAttribute("DS")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DS : DataSet {
         
         private CPUDataTable tableCPU;
@@ -54,8 +49,6 @@ namespace dlayer {
         }
         
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public CPUDataTable CPU {
             get {
                 return this.tableCPU;
@@ -63,8 +56,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public DRIVESDataTable DRIVES {
             get {
                 return this.tableDRIVES;
@@ -72,8 +63,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridTableDataTable GridTable {
             get {
                 return this.tableGridTable;
@@ -81,8 +70,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public HOTFIXESDataTable HOTFIXES {
             get {
                 return this.tableHOTFIXES;
@@ -90,8 +77,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public invtreeDataTable invtree {
             get {
                 return this.tableinvtree;
@@ -99,8 +84,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public MONITORDataTable MONITOR {
             get {
                 return this.tableMONITOR;
@@ -108,8 +91,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public NETWORKDataTable NETWORK {
             get {
                 return this.tableNETWORK;
@@ -117,8 +98,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public OSDataTable OS {
             get {
                 return this.tableOS;
@@ -126,8 +105,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public PARTITIONSDataTable PARTITIONS {
             get {
                 return this.tablePARTITIONS;
@@ -135,8 +112,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public PCDataTable PC {
             get {
                 return this.tablePC;
@@ -144,8 +119,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public PRINTERDataTable PRINTER {
             get {
                 return this.tablePRINTER;
@@ -153,8 +126,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SERVICESDataTable SERVICES {
             get {
                 return this.tableSERVICES;
@@ -162,8 +133,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SETTINGSDataTable SETTINGS {
             get {
                 return this.tableSETTINGS;
@@ -171,8 +140,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SHARESDataTable SHARES {
             get {
                 return this.tableSHARES;
@@ -180,8 +147,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SYSTEMDataTable SYSTEM {
             get {
                 return this.tableSYSTEM;
@@ -189,8 +154,6 @@ namespace dlayer {
         }
 
         [DebuggerNonUserCodeAttribute()]
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public VIDEODataTable VIDEO {
             get {
                 return this.tableVIDEO;

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Xml.Serialization;
 using dlayer;
 using Xunit;
@@ -39,14 +41,20 @@ public class DSTests {
         Assert.Same(item, ds.invtree[0]);
     }
 
-    // Subscribes to a table's four typed row events through their own accessors and records what
-    // each one is handed.
+    // Handles one of a table's typed row events, subscribed through the event's own accessor, and
+    // notes the event, the action and the row that it is handed.
     private sealed class EventLog {
-        public readonly List<string> Seen = new List<string>();
+        private readonly string kind;
+        private readonly List<Tuple<string, DataRow>> seen;
+
+        public EventLog(string kind, List<Tuple<string, DataRow>> seen) {
+            this.kind = kind;
+            this.seen = seen;
+        }
 
         public void Handle(object sender, EventArgs e) {
             dynamic typed = e;
-            this.Seen.Add(((DataRow)typed.Row).Table.TableName + " " + typed.Action);
+            this.seen.Add(Tuple.Create(this.kind + " " + typed.Action, (DataRow)typed.Row));
         }
     }
 
@@ -58,10 +66,10 @@ public class DSTests {
     [InlineData("invtree")]
     public void TablesRaiseTheirTypedRowEvents(string name) {
         DataTable table = new DS().Tables[name];
-        EventLog log = new EventLog();
+        List<Tuple<string, DataRow>> seen = new List<Tuple<string, DataRow>>();
         foreach (string kind in new[] { "Changing", "Changed", "Deleting", "Deleted" }) {
-            var evt = table.GetType().GetEvent(name + "Row" + kind);
-            evt.AddEventHandler(table, Delegate.CreateDelegate(evt.EventHandlerType, log, typeof(EventLog).GetMethod(nameof(EventLog.Handle))));
+            EventInfo evt = table.GetType().GetEvent(name + "Row" + kind);
+            evt.AddEventHandler(table, Delegate.CreateDelegate(evt.EventHandlerType, new EventLog(kind, seen), typeof(EventLog).GetMethod(nameof(EventLog.Handle))));
         }
         DataRow row = table.NewRow();
         foreach (DataColumn column in table.Columns) {
@@ -72,7 +80,8 @@ public class DSTests {
         table.Rows.Add(row);
         row.Delete();
 
-        Assert.Equal(new[] { name + " Add", name + " Add", name + " Delete", name + " Delete" }, log.Seen);
+        Assert.Equal(new[] { "Changing Add", "Changed Add", "Deleting Delete", "Deleted Delete" }, seen.Select(s => s.Item1));
+        Assert.All(seen, s => Assert.Same(row, s.Item2));
     }
 
     [Fact]
