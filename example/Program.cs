@@ -70,11 +70,11 @@ foreach (DS.OSRow row in osAdapter.GetDataBy(1).Rows) {
         dateout == present ? "to now" : dateout.ToString("'to 'yyyy-MM-dd"));
 }
 
-static void AddOS(DS.OSDataTable table, int pcID, DateTime datein, string name, string version) {
+void AddOS(DS.OSDataTable table, int pcID, DateTime datein, string name, string version) {
     DS.OSRow row = (DS.OSRow)table.NewRow();
     row[table.pcIDColumn] = pcID;
     row[table.dateinColumn] = datein;
-    row[table.dateoutColumn] = new DateTime(2099, 1, 1);
+    row[table.dateoutColumn] = present;
     row.name = name;
     row.version = version;
     table.Rows.Add(row);
