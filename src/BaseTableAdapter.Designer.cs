@@ -33,6 +33,18 @@ namespace dlayer {
             }
         }
         
+        // An inserted row takes the ID that the database gave it, so that a later update or delete
+        // of the row reaches that row of the database.
+        protected void TakeInsertedID(object sender, SqlCeRowUpdatedEventArgs e) {
+            if (((e.StatementType == System.Data.StatementType.Insert) && (e.Status == System.Data.UpdateStatus.Continue))) {
+                SqlCeCommand command = new SqlCeCommand();
+                command.Connection = e.Command.Connection;
+                command.Transaction = e.Command.Transaction;
+                command.CommandText = "SELECT @@IDENTITY";
+                e.Row["ID"] = Convert.ToInt32(command.ExecuteScalar());
+            }
+        }
+        
         protected System.Type MyType {
             get {
                 if ((this._myType == null)) {

@@ -1213,7 +1213,11 @@ namespace dlayer {
                 base.Columns.Add(this.columndirectory);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
                                 this.columnID}, true));
+                // A new row's ID stays below zero, clear of the IDs that the database gives, until
+                // the adapter's Update takes the row's ID from the database.
                 this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
                 this.columnpcID.AllowDBNull = false;
@@ -1425,7 +1429,11 @@ namespace dlayer {
                 base.Columns.Add(this.columndiskindex);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
                                 this.columnID}, true));
+                // A new row's ID stays below zero, clear of the IDs that the database gives, until
+                // the adapter's Update takes the row's ID from the database.
                 this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
                 this.columnpcID.AllowDBNull = false;

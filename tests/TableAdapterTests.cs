@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Data.SqlServerCe;
@@ -56,6 +57,9 @@ public class TableAdapterTests {
         AddOS(ds.OS, 1, Scan2, Database.Present, "Windows 11");
         AddOS(ds.OS, 2, Scan1, Database.Present, "Windows 10");
         Assert.Equal(3, adapter.Update(ds));
+        ds.OS[2].sp = "SP1";
+        Assert.Equal(1, adapter.Update(ds));
+        Assert.Equal("SP1", adapter.GetDataBy(2)[0].sp);
 
         DS.OSDataTable pc1 = adapter.GetDataBy(1);
         Assert.Equal(2, pc1.Count);
@@ -99,6 +103,15 @@ public class TableAdapterTests {
 
         Assert.Equal(1, adapter.Delete(d.ID));
         Assert.Equal(new[] { "C:" }, Rows(adapter.GetData()).Select(r => r.name));
+
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+        try {
+            Assert.Equal(Scan1, Rows(adapter.GetData()).Single().datein);
+        }
+        finally {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]
@@ -122,6 +135,7 @@ public class TableAdapterTests {
         committed.Commit();
         connection.Close();
         Assert.Equal(Scan2, Rows(this.PartitionsAdapter().GetData()).Single().dateout);
+        Assert.Equal(1, adapter.GetData().Count);
     }
 
     [Fact]

@@ -88,6 +88,7 @@ namespace dlayer.DSTableAdapters {
             tableMapping.ColumnMappings.Add("installdate", "installdate");
             tableMapping.ColumnMappings.Add("directory", "directory");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.RowUpdated += new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.TakeInsertedID);
             this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             this._adapter.DeleteCommand.CommandText = "DELETE FROM [OS] WHERE (([ID] = @p1))";

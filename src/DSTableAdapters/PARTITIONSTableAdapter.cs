@@ -109,6 +109,7 @@ namespace dlayer.DSTableAdapters {
             tableMapping.ColumnMappings.Add("filesystem", "filesystem");
             tableMapping.ColumnMappings.Add("diskindex", "diskindex");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.TakeInsertedID);
             this._adapter.DeleteCommand = new System.Data.SqlServerCe.SqlCeCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             this._adapter.DeleteCommand.CommandText = "DELETE FROM [PARTITIONS] WHERE (([ID] = @p1))";

@@ -12,6 +12,8 @@ namespace System.Data.SqlServerCe {
         // SQL Server Compact reads a string literal such as '1/1/2099' (month/day/year) as a date
         // where it meets a datetime column. SQLite compares dates as the text that
         // Microsoft.Data.Sqlite writes for a DateTime, so such a literal is written in that form.
+        // @@IDENTITY, the last ID that the connection's inserts were given, is SQLite's
+        // last_insert_rowid().
         public override string CommandText {
             get {
                 return base.CommandText;
@@ -19,7 +21,7 @@ namespace System.Data.SqlServerCe {
             set {
                 base.CommandText = value == null ? null : Regex.Replace(value, @"'(\d{1,2})/(\d{1,2})/(\d{4})'", m =>
                     new DateTime(int.Parse(m.Groups[3].Value), int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value))
-                        .ToString(@"\'yyyy\-MM\-dd HH\:mm\:ss\'", CultureInfo.InvariantCulture));
+                        .ToString(@"\'yyyy\-MM\-dd HH\:mm\:ss\'", CultureInfo.InvariantCulture)).Replace("@@IDENTITY", "last_insert_rowid()");
             }
         }
 
@@ -31,6 +33,15 @@ namespace System.Data.SqlServerCe {
                 this.transaction = value;
                 base.Transaction = value?.Inner;
             }
+        }
+
+        // A transaction that was committed or rolled back holds the command no more, so the
+        // command runs on its connection alone; SQLite would refuse it.
+        public override SqliteDataReader ExecuteReader(CommandBehavior behavior) {
+            if ((this.transaction != null) && (this.transaction.Inner.Connection == null)) {
+                this.Transaction = null;
+            }
+            return base.ExecuteReader(behavior);
         }
     }
 }
